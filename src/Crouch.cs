@@ -24,7 +24,7 @@ namespace firstmod
         {
             // Joystick y times deltaTime adds to the offset each frame, clamped to [-0.5, 0]; e.g.
             // full tilt for one second moves it 1 unit, reaching a limit.
-            GameObject.Find("CameraRig").GetComponent<HexaCameraRig>().CameraYOffset = Mathf.Clamp(HBMF.r.RightJoyAxis.y * Time.deltaTime + GameObject.Find("CameraRig").GetComponent<HexaCameraRig>().CameraYOffset, -0.5f, 0f);
+            GameObject.Find("CameraRig")?.GetComponent<HexaCameraRig>().CameraYOffset = Mathf.Clamp(HBMF.r.RightJoyAxis.y * Time.deltaTime + GameObject.Find("CameraRig").GetComponent<HexaCameraRig>().CameraYOffset, -0.5f, 0f);
         }
     }
 }

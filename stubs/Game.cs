@@ -1,13 +1,13 @@
 // Stand-ins for the game, MelonLoader, Unity, HexaBody VR and HBMF.
 using System;
-using System.Collections;
 using HexabodyVR.PlayerController;
 using UnityEngine;
 
 var rig = new HexaCameraRig();
-GameObject.Scene["CameraRig"] = rig;
 var mod = new firstmod.Crouch();
 mod.OnSceneWasLoaded(0, "Scene");
+mod.OnUpdate();
+GameObject.Scene["CameraRig"] = rig;
 foreach (var y in args)
 {
     HBMF.r.RightJoyAxis.y = float.Parse(y);
@@ -30,7 +30,7 @@ namespace MelonLoader
 
 namespace HexabodyVR.PlayerController
 {
-    class HexaCameraRig { public float CameraYOffset; }
+    class HexaCameraRig : GameObject { public float CameraYOffset; }
 }
 
 namespace UnityEngine
@@ -38,10 +38,10 @@ namespace UnityEngine
     struct Vector2 { public float y; }
     static class Time { public const float deltaTime = 0.5f; }
     static class Mathf { public static float Clamp(float value, float min, float max) => Math.Clamp(value, min, max); }
-    class GameObject(string name)
+    class GameObject
     {
-        public static Hashtable Scene = new();
-        public static GameObject Find(string name) => new(name);
-        public T GetComponent<T>() => (T)Scene[name];
+        public static System.Collections.Hashtable Scene = new();
+        public static GameObject Find(string name) => (GameObject)Scene[name];
+        public T GetComponent<T>() => (T)(object)this;
     }
 }
