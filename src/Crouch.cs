@@ -7,7 +7,7 @@ namespace firstmod
     public class Crouch : MelonMod
     {
         /// <summary>
-        /// Never read or written by the shown code.
+        /// Never read or written.
         /// </summary>
         bool crouched;
         bool pressed;
